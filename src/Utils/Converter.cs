@@ -557,6 +557,8 @@ namespace obriRel.Utils
                     TableName = value.TableName,
                     IsHighlightNegative = value.IsHighlightNegative,
                     IsHighlightPositive = value.IsHighlightPositive,
+                    IsColorMark = value.IsColorMark,
+                    ColorValueRuleStr = value.ColorValueRuleStr,
                 };
             }
             catch (Exception e)
@@ -572,8 +574,8 @@ namespace obriRel.Utils
 
 
         /// <summary>
-        /// Unlike the reverse conversion, this one also carries IsColorMark and ColorValueRuleStr,
-        /// and it has no catch, so a null value throws to the caller.
+        /// Unlike the reverse conversion, this one has no catch, so a null value throws to the
+        /// caller.
         /// </summary>
         public static UserColumnForStatistic ConvertUserColumnForStatisticModelToEntity(UserColumnForStatisticModel value)
         {

@@ -22,11 +22,11 @@ namespace obriRel.ModelView.Statisctick
             }
             if (ff.Min != 0 && ff.Min <= ff.MaxValue && (ff.Min >= ff.MinValue))
             {
-                MaxValue = ff.Max.ToString();
+                MinValue = ff.Min.ToString();
             }
             else
             {
-                MaxValue = "";
+                MinValue = "";
             }
             // MinValue stays empty when Min is zero or negative. For example, a Min of 0 gives ""
             // and a Min of 1.5 gives "1.5".
