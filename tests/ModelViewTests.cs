@@ -15,7 +15,7 @@ namespace obriRel.Tests
             var filter = new FilterItem(1, 5);
             filter.Max = 4;
             filter.Min = 7;
-            Assert.Equal(5, filter.Min);
+            Assert.Equal(4, filter.Min);
             filter.Min = 0;
             Assert.Equal(1, filter.Min);
             filter.Min = 4.5;

@@ -73,8 +73,8 @@ namespace obriRel.ModelView
                 return _min;
             }
             // Rules are applied in order: below MinValue rises to MinValue, above a nonzero
-            // MaxValue drops to it, above Max drops to Max. With MinValue 1, MaxValue 5, Max 4,
-            // setting 7 gives 5, which can stay above Max.
+            // MaxValue drops to it or to a lower Max, above Max drops to Max. With MinValue 1,
+            // MaxValue 5, Max 4, setting 7 gives 4.
             set
             {
                 // MinValue of 0 is not skipped here, unlike the other checks, so a negative value
@@ -85,7 +85,7 @@ namespace obriRel.ModelView
                 }
                 else if (MaxValue < value && MaxValue != 0)
                 {
-                    _min = MaxValue;
+                    _min = Math.Min(MaxValue, Max);
                 }
                 else if (Max<value)
                     _min = Max;

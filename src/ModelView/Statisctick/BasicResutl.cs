@@ -20,7 +20,7 @@ namespace obriRel.ModelView.Statisctick
         [System.ComponentModel.DataAnnotations.Display(Name = "Результат", Description = "")]
         public double Value { get { return _value; } set { _value = value; RaisePropertyChanged("Value"); RaisePropertyChanged("Subtract"); } }
         [System.ComponentModel.DataAnnotations.Display(Name = "Сравнение", Description = "")]
-        public double OldValue { get { return _oldValue; } set { _oldValue = value; RaisePropertyChanged("OldValue");isNew = false; } }
+        public double OldValue { get { return _oldValue; } set { _oldValue = value; RaisePropertyChanged("OldValue");isNew = false; RaisePropertyChanged("Subtract"); } }
         [System.ComponentModel.DataAnnotations.Display(Name = "Изменение", Description = "")]
         public double Subtract { get {
                 if (isNew)
