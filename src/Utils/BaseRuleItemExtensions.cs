@@ -42,7 +42,7 @@ namespace obriRel.Utils
                     {
                         foreach (var child in nodeBase.Children)
                         {
-                            nodes.Push(child as IfRule);
+                            nodes.Push(child);
                         }
                     }
                 }
@@ -77,7 +77,7 @@ namespace obriRel.Utils
                     {
                         foreach (var child in nodeBase.Children)
                         {
-                            nodes.Push(child as IfRule);
+                            nodes.Push(child);
                         }
                     }
                 }
@@ -111,7 +111,7 @@ namespace obriRel.Utils
                     {
                         foreach (var child in nodeBase.Children)
                         {
-                            nodes.Push(child as IfRule);
+                            nodes.Push(child);
                         }
                     }
                 }
@@ -191,7 +191,7 @@ namespace obriRel.Utils
                         }
                         foreach (var child in nodeThen.Children)
                         {
-                            nodes.Push(child as IfRule);
+                            nodes.Push(child);
                         }
                     }
                 }
