@@ -64,7 +64,7 @@ namespace obriRel.Rules
                 int i = 0;
                 foreach (string name in Rule.Names)
                 {
-                    if (i % 2 == 0 || i == 0)
+                    if (i % 2 == 0)
                     {
                         retName += "(" + name + ")";
                     }
